@@ -1,12 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Snapshots;
-using Welririx.Core.Collections;
 using Welririx.Core.Attachments;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

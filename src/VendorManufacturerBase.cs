@@ -44,7 +44,7 @@ namespace Welririx.Resources {
                     this._vendorManufacturerBaseData.MFGKEY = 1;
                     this._vendorManufacturerBaseData.SetNotNull("MFGKEY");
                 }
-                r = this.GetChild("Welririx.Resources.Manufacturer", "Manufacturer", out component, true);
+                r = this.GetChild("Welririx.Resources.Manufacturer", "Manufacturer", ref component, true);
                 if ((r[0].Code == 30)) {
                     ((IManufacturerBase)(((IManufacturer)(component)))).ManufacturerKey = this._vendorManufacturerBaseData.MFGKEY;
                 }
@@ -128,7 +128,7 @@ namespace Welririx.Resources {
                     this._vendorManufacturerBaseData.VENDKEY = 1;
                     this._vendorManufacturerBaseData.SetNotNull("VENDKEY");
                 }
-                r = this.GetChild("Welririx.Resources.Vendor", "Vendor", out component, true);
+                r = this.GetChild("Welririx.Resources.Vendor", "Vendor", ref component, true);
                 if ((r[0].Code == 30)) {
                     ((IVendorBase)(((IVendor)(component)))).VendorKey = this._vendorManufacturerBaseData.VENDKEY;
                 }

@@ -4,12 +4,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Plugins;
 using Welririx.Core.Security;
-using Welririx.Core.Serialization;
 
 namespace Welririx.Resources {
 	/// <summary>
