@@ -1172,7 +1172,7 @@ namespace Welririx.Resources{
 						{
 							_vendorBaseData.SetDirty("COMMENTS_SEARCH");
 							_vendorBaseData.COMMENTS_SEARCH = (string)value;
-		                    InternalOnPropertyChanged("COMMENTS", _vendorBaseData.COMMENTS);
+		                    InternalOnPropertyChanged("COMMENTS_SEARCH", _vendorBaseData.COMMENTS_SEARCH);
 						}
 						
 						if (IsEmptyValue(value))

@@ -537,9 +537,10 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Writes each column's value and null flag.</summary>
+		/// <summary>Writes each column's value and null flag, and whether the row was loaded.</summary>
 		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
+			info.AddValue("_ISLOADED", IsLoaded);
 			foreach (string column in UnderlyingDataStore.ColumnNames)
 			{
 				info.AddValue(column, UnderlyingDataStore.GetValue(column));
@@ -565,6 +566,7 @@ namespace Welririx.Core.Business
 					UnderlyingDataStore.SetNotNull(column);
 				}
 			}
+			IsLoaded = m_SerializationInfo.GetBoolean("_ISLOADED");
 			m_SerializationInfo = null;
 		}
 	}
