@@ -139,7 +139,7 @@ namespace Welririx.Core.Business
 			return s_Strings.TryGetValue(key, out format) ? string.Format(format, args) : key;
 		}
 
-		private SchemaTable Schema
+		internal SchemaTable Schema
 		{
 			get
 			{

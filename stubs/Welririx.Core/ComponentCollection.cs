@@ -95,8 +95,7 @@ namespace Welririx.Core.Business
 			}
 			try
 			{
-				SchemaTable table;
-				result = GetTheSchemaTable(out table);
+				SchemaTable table = Schema;
 				Type type = FindType(ChildMoniker);
 				foreach (Dictionary<string, object> row in Database.Select(table, UnderlyingDataStore, FilterColumns(table)))
 				{

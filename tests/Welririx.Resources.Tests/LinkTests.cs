@@ -1,6 +1,7 @@
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Attachments;
+using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Inventory;
 using Xunit;
@@ -9,25 +10,11 @@ namespace Welririx.Resources.Tests
 {
 	public class LinkTests : DatabaseTest
 	{
-		private static Contact AddContact()
+		private static T Added<T>() where T : IComponent, new()
 		{
-			Contact contact = new Contact();
-			Assert.True(contact.Add().IsSuccess);
-			return contact;
-		}
-
-		private static Attachment AddAttachment()
-		{
-			Attachment attachment = new Attachment();
-			Assert.True(attachment.Add().IsSuccess);
-			return attachment;
-		}
-
-		private static Manufacturer AddManufacturer()
-		{
-			Manufacturer manufacturer = new Manufacturer();
-			Assert.True(manufacturer.Add().IsSuccess);
-			return manufacturer;
+			T component = new T();
+			Assert.True(component.Add().IsSuccess);
+			return component;
 		}
 
 		private static void AssertCodes(Result result, params long[] codes)
@@ -43,7 +30,7 @@ namespace Welririx.Resources.Tests
 		public void VendorAttachmentIsLinkedUpdatedAndDeleted()
 		{
 			Vendor vendor = AddVendor();
-			VendorAttachment link = new VendorAttachment { Attachment = AddAttachment(), Vendor = vendor, IsDefault = "Y" };
+			VendorAttachment link = new VendorAttachment { Attachment = Added<Attachment>(), Vendor = vendor, IsDefault = "Y" };
 			Result added = link.Add();
 			Assert.True(added.IsSuccess, added.ToString());
 			Assert.Equal("Y", vendor.VendorAttachments.Cast<VendorAttachment>().Single().IsDefault);
@@ -68,7 +55,7 @@ namespace Welririx.Resources.Tests
 		public void VendorContactIsLinkedUpdatedAndDeletedAndLinkedOnlyOnce()
 		{
 			Vendor vendor = AddVendor();
-			Contact contact = AddContact();
+			Contact contact = Added<Contact>();
 			VendorContact link = new VendorContact { Contact = contact, Vendor = vendor };
 			Result added = link.Add();
 			Assert.True(added.IsSuccess, added.ToString());
@@ -77,7 +64,7 @@ namespace Welririx.Resources.Tests
 			Result again = new VendorContact { Contact = contact, Vendor = vendor }.Add();
 			Assert.Equal(2031, again[0].Code);
 
-			Contact other = AddContact();
+			Contact other = Added<Contact>();
 			link.Contact = other;
 			Assert.True(link.Update().IsSuccess);
 			Assert.Equal(other.ContactKey, new VendorContact { VendorContactKey = link.VendorContactKey }.Contact.ContactKey);
@@ -98,11 +85,11 @@ namespace Welririx.Resources.Tests
 		public void VendorManufacturerIsLinkedUpdatedAndDeleted()
 		{
 			Vendor vendor = AddVendor();
-			VendorManufacturer link = new VendorManufacturer { Manufacturer = AddManufacturer(), Vendor = vendor };
+			VendorManufacturer link = new VendorManufacturer { Manufacturer = Added<Manufacturer>(), Vendor = vendor };
 			Result added = link.Add();
 			Assert.True(added.IsSuccess, added.ToString());
 
-			Manufacturer other = AddManufacturer();
+			Manufacturer other = Added<Manufacturer>();
 			link.Manufacturer = other;
 			Assert.True(link.Update().IsSuccess);
 			VendorManufacturer loaded = new VendorManufacturer { VendMfgKey = link.VendMfgKey };
@@ -128,8 +115,8 @@ namespace Welririx.Resources.Tests
 			Vendor other = AddVendor();
 			foreach (Vendor owner in new[] { vendor, vendor, other })
 			{
-				Assert.True(new VendorContact { Contact = AddContact(), Vendor = owner }.Add().IsSuccess);
-				Assert.True(new VendorAttachment { Attachment = AddAttachment(), Vendor = owner }.Add().IsSuccess);
+				Assert.True(new VendorContact { Contact = Added<Contact>(), Vendor = owner }.Add().IsSuccess);
+				Assert.True(new VendorAttachment { Attachment = Added<Attachment>(), Vendor = owner }.Add().IsSuccess);
 				InvoiceCost cost = new InvoiceCost();
 				cost.SetDataValue("VENDKEY", owner.VendorKey);
 				Assert.True(cost.Add().IsSuccess);
@@ -166,7 +153,7 @@ namespace Welririx.Resources.Tests
 		public void ManufacturerCollectionsAreRefusedByTheLicenceStandIn()
 		{
 			Vendor vendor = AddVendor();
-			Assert.True(new VendorManufacturer { Manufacturer = AddManufacturer(), Vendor = vendor }.Add().IsSuccess);
+			Assert.True(new VendorManufacturer { Manufacturer = Added<Manufacturer>(), Vendor = vendor }.Add().IsSuccess);
 			Assert.False(vendor.VendorManufacturers.Load().IsSuccess);
 			Assert.Equal(0, vendor.VendorManufacturers.Count);
 			Assert.False(new VendorManufacturerCollection().Load().IsSuccess);
