@@ -74,7 +74,7 @@ namespace Welririx.Resources
 			}
             set 
 			{
-                bool networkDirty = false;
+                bool notifyParent = false;
                 bool fireEvents = false;
 
 				if (_vendorBaseData.VENDKEY != value) 
@@ -85,7 +85,7 @@ namespace Welririx.Resources
 					// We are marked for Events
 					fireEvents = true;
 
-                    networkDirty = true;
+                    notifyParent = true;
 					IsValid = false;
 					IsLoaded = false;
                 }
@@ -102,7 +102,7 @@ namespace Welririx.Resources
 				}
 
 				// tell parent that we are now dirty if we need to
-                if (networkDirty)
+                if (notifyParent)
                     NotifyParent();
 
 				// tell the dispatcher that the property changed

@@ -628,7 +628,7 @@ namespace Welririx.Resources
 			}
 			set
 			{
-				bool parentFired = false;
+				bool notifyParent = false;
 				bool fireEvent = false;
 				if (_vendorContactBaseData.VENDCNTCKEY != value)
 				{
@@ -636,7 +636,7 @@ namespace Welririx.Resources
 					fireEvent = true;
 					IsValid = false;
 					IsLoaded = false;
-					parentFired = true;
+					notifyParent = true;
 				}
 
 				if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -650,7 +650,7 @@ namespace Welririx.Resources
 					_vendorContactBaseData.VENDCNTCKEY = value;
 				}
 
-				if (parentFired)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}

@@ -58,13 +58,13 @@ namespace Welririx.Resources {
                 if (this.CanAutoLoad("MFGKEY")) {
                     this.LoadByKey();
                 }
-                bool forceNotify = false;
+                bool isDirty = false;
                 if ((((null == value) 
                             && (this._vendorManufacturerBaseData.MFGKEY != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((null != value) 
                             && (this._vendorManufacturerBaseData.MFGKEY != ((IManufacturerBase)(value)).ManufacturerKey)))) {
                     this._vendorManufacturerBaseData.SetDirty("MFGKEY");
-                    forceNotify = true;
+                    isDirty = true;
                     this.IsValid = false;
                     if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                         this.VendMfgKey = Welririx.Core.Business.NullDefault.IntDefault;
@@ -80,7 +80,7 @@ namespace Welririx.Resources {
                     this._vendorManufacturerBaseData.MFGKEY = ((IManufacturerBase)(value)).ManufacturerKey;
                 }
                 this._vendorManufacturerBaseData.SetNotNull("MFGKEY");
-                if (forceNotify) {
+                if (isDirty) {
                     this.InternalOnPropertyChanged("MFGKEY", this._vendorManufacturerBaseData.MFGKEY);
                 }
             }
@@ -91,14 +91,14 @@ namespace Welririx.Resources {
                 return this._vendorManufacturerBaseData.VENDMFGKEY;
             }
             set {
-                bool forceNotify = false;
-                bool forceFlushToDatabase = false;
+                bool notifyParent = false;
+                bool isDirty = false;
                 if ((this._vendorManufacturerBaseData.VENDMFGKEY != value)) {
                     this._vendorManufacturerBaseData.SetDirty("VENDMFGKEY");
-                    forceFlushToDatabase = true;
+                    isDirty = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    forceNotify = true;
+                    notifyParent = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._vendorManufacturerBaseData.SetNull("VENDMFGKEY");
@@ -108,10 +108,10 @@ namespace Welririx.Resources {
                     this._vendorManufacturerBaseData.SetNotNull("VENDMFGKEY");
                     this._vendorManufacturerBaseData.VENDMFGKEY = value;
                 }
-                if (forceNotify) {
+                if (notifyParent) {
                     this.NotifyParent();
                 }
-                if (forceFlushToDatabase) {
+                if (isDirty) {
                     this.InternalOnPropertyChanged("VENDMFGKEY", this._vendorManufacturerBaseData.VENDMFGKEY);
                 }
             }
@@ -142,13 +142,13 @@ namespace Welririx.Resources {
                 if (this.CanAutoLoad("VENDKEY")) {
                     this.LoadByKey();
                 }
-                bool forceNotify = false;
+                bool isDirty = false;
                 if ((((null == value) 
                             && (this._vendorManufacturerBaseData.VENDKEY != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((null != value) 
                             && (this._vendorManufacturerBaseData.VENDKEY != ((IVendorBase)(value)).VendorKey)))) {
                     this._vendorManufacturerBaseData.SetDirty("VENDKEY");
-                    forceNotify = true;
+                    isDirty = true;
                     this.IsValid = false;
                     if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                         this.VendMfgKey = Welririx.Core.Business.NullDefault.IntDefault;
@@ -164,7 +164,7 @@ namespace Welririx.Resources {
                     this._vendorManufacturerBaseData.VENDKEY = ((IVendorBase)(value)).VendorKey;
                 }
                 this._vendorManufacturerBaseData.SetNotNull("VENDKEY");
-                if (forceNotify) {
+                if (isDirty) {
                     this.InternalOnPropertyChanged("VENDKEY", this._vendorManufacturerBaseData.VENDKEY);
                 }
             }

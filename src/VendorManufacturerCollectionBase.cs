@@ -113,13 +113,13 @@ return _vendorManufacturerBaseData.VENDMFGKEY;
 			}
 			set {
 
-				bool bMustNotify=false,bMustInvoke=false;
+				bool bNotifyParent=false,bIsDirty=false;
 				if (_vendorManufacturerBaseData.VENDMFGKEY != value) {
 					_vendorManufacturerBaseData.SetDirty("VENDMFGKEY");
-					bMustInvoke=true;
+					bIsDirty=true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bMustNotify=true;
+					bNotifyParent=true;
 					}
 				if (IsEmptyValue(value)) {
 					_vendorManufacturerBaseData.SetNull("VENDMFGKEY");
@@ -128,9 +128,9 @@ return _vendorManufacturerBaseData.VENDMFGKEY;
 					_vendorManufacturerBaseData.SetNotNull("VENDMFGKEY");
 					_vendorManufacturerBaseData.VENDMFGKEY =value;
 				}
-				if (bMustNotify)
+				if (bNotifyParent)
 					NotifyParent();  // Notify Parent if a primary key column has changed.
-				if (bMustInvoke)
+				if (bIsDirty)
 					InternalOnPropertyChanged("VENDMFGKEY", _vendorManufacturerBaseData.VENDMFGKEY);
 			}
 		}
