@@ -473,11 +473,8 @@ namespace Welririx.Resources
 
 			if (m_SchemaTable == null)
 			{
-				bool __lockWasTaken = false;
-				System.Object __lockTemp = default(System.Object);
-				try
+				lock (m_SchemaTableSync)
 				{
-					System.Threading.Monitor.Enter(__lockTemp = m_SchemaTableSync, ref __lockWasTaken);
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -583,10 +580,6 @@ namespace Welririx.Resources
 						oTable.Columns.Add("VENDKEY", col6);
 						m_SchemaTable = oTable;
 					}
-				}
-				finally 
-				{ 
-					if (__lockWasTaken) System.Threading.Monitor.Exit(__lockTemp); 
 				}
 			}
 			oTable = m_SchemaTable;

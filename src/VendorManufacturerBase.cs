@@ -345,10 +345,8 @@ namespace Welririx.Resources {
         
         public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable) {
             Welririx.Core.Result r = Welririx.Core.Result.Success;
-            bool lockTaken = false;
-            try {
-                if ((null == m_SchemaTable)) {
-                    System.Threading.Monitor.Enter(m_SchemaTableSync, ref lockTaken);
+            if ((null == m_SchemaTable)) {
+                lock (m_SchemaTableSync) {
                     if ((null == m_SchemaTable)) {
                         oTable = new Welririx.Core.Data.SchemaTable();
                         oTable.Name = "VENDMFGX";
@@ -458,9 +456,6 @@ namespace Welririx.Resources {
                         m_SchemaTable = oTable;
                     }
                 }
-            }
-            finally {
-                if (lockTaken) System.Threading.Monitor.Exit(m_SchemaTableSync);
             }
             oTable = m_SchemaTable;
             return r;
