@@ -484,7 +484,7 @@ namespace Welririx.Resources
 						oTable.ProductFamily = "Resources";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.Resources.VendorAttachment";
-						oTable.TableType = (Welririx.Core.Data.TableType) 65;
+						oTable.TableType = TableType.BASE | TableType.LinkTable;
 						SchemaColumn col0 = new SchemaColumn();
 						col0.Name = "ADDBY";
 						col0.CommonID = "AddedBy";

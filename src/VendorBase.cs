@@ -254,12 +254,12 @@ namespace Welririx.Resources{
                 bool bIsDirty = false;
                 
 				if (((value == null) && (_vendorBaseData.CNTCTKEY != NullDefault.IntDefault))
-					|| ((value != null) && (_vendorBaseData.CNTCTKEY != ((IContactBase) value).ContactKey)))
+					|| ((value != null) && (_vendorBaseData.CNTCTKEY != value.ContactKey)))
 				{
 					_vendorBaseData.SetDirty("CNTCTKEY");
                     bIsDirty = true;
 				}
-				if (value == null || ((IContactBase) value).ContactKey == 0)
+				if (value == null || value.ContactKey == 0)
 				{
 					RemoveChild("Welririx.Resources.Contact", "Contact");
                     _vendorBaseData.CNTCTKEY = 1;
@@ -267,7 +267,7 @@ namespace Welririx.Resources{
 				else
 				{
 					SetChild("Welririx.Resources.Contact", "Contact", value);
-					_vendorBaseData.CNTCTKEY = ((IContactBase) value).ContactKey;
+					_vendorBaseData.CNTCTKEY = value.ContactKey;
 				}
 				_vendorBaseData.SetNotNull("CNTCTKEY");
                 
@@ -595,13 +595,13 @@ namespace Welririx.Resources{
             rslt = base.CheckChildrenInDatabase();
             if (this.Contact != null)
             {
-                dbResult = ((IComponent) this.Contact).CheckInDatabase();
+                dbResult = this.Contact.CheckInDatabase();
                 if (dbResult.IsSuccess == false)
                 {
                     rslt = rslt.Add(new Result(1348000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Contact")));
                     rslt = rslt.Add(dbResult);
                 }
-                else if (this.IsDirty("CNTCTKEY") && ((IComponent) this.Contact).IsEffective == false && ((IReadOnlyComponent) this.Contact).IsLoaded == true)
+                else if (this.IsDirty("CNTCTKEY") && this.Contact.IsEffective == false && this.Contact.IsLoaded == true)
                 {
                     rslt = rslt.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Contact")));
                 }

@@ -498,12 +498,12 @@ namespace Welririx.Resources
                 result = this.GetChild("Welririx.Resources.Contact", "Contact", ref component, true);
 				if (result[0].Code == 30)
 				{
-                    ((IContactBase)(IContact)component).ContactKey = _vendorContactBaseData.CNTCTKEY;
+                    ((IContactBase)component).ContactKey = _vendorContactBaseData.CNTCTKEY;
 				}
 				else if (component != null)
 				{
 					// Copy the ID columns back to this component
-                    _vendorContactBaseData.CNTCTKEY = ((IContactBase)(IContact)component).ContactKey;
+                    _vendorContactBaseData.CNTCTKEY = ((IContactBase)component).ContactKey;
                     // Raise this property changed after we set the id columns back to this component.  
                     InternalOnPropertyChanged("CNTCTKEY", _vendorContactBaseData.CNTCTKEY);
 				}
@@ -519,7 +519,7 @@ namespace Welririx.Resources
 
 				bool fireEvent = false;
 				if (value == null && _vendorContactBaseData.CNTCTKEY != NullDefault.IntDefault ||
-                        value != null && _vendorContactBaseData.CNTCTKEY != ((IContactBase)value).ContactKey)
+                        value != null && _vendorContactBaseData.CNTCTKEY != value.ContactKey)
 				{
 					_vendorContactBaseData.SetDirty("CNTCTKEY");
 					fireEvent = true;
@@ -530,15 +530,15 @@ namespace Welririx.Resources
 						VendorContactKey = NullDefault.IntDefault;
 					}
 				}
-                if (value == null || ((IContactBase)value).ContactKey == 0)
+                if (value == null || value.ContactKey == 0)
 				{
                     this.RemoveChild("Welririx.Resources.Contact", "Contact");
 					_vendorContactBaseData.CNTCTKEY = 1;
 				}
 				else
 				{
-                    this.SetChild("Welririx.Resources.Contact", "Contact", (IComponent)value);
-                    _vendorContactBaseData.CNTCTKEY = ((IContactBase)value).ContactKey;
+                    this.SetChild("Welririx.Resources.Contact", "Contact", value);
+                    _vendorContactBaseData.CNTCTKEY = value.ContactKey;
 				}
 				_vendorContactBaseData.SetNotNull("CNTCTKEY");
 				if (fireEvent)
@@ -569,12 +569,12 @@ namespace Welririx.Resources
                 result = this.GetChild("Welririx.Resources.Vendor", "Vendor", ref component, true);
 				if (result[0].Code == 30)
 				{
-                    ((IVendorBase)(IVendor)component).VendorKey = _vendorContactBaseData.VENDKEY;
+                    ((IVendorBase)component).VendorKey = _vendorContactBaseData.VENDKEY;
 				}
 				else if (component != null)
 				{
 					// Copy the ID columns back to this component
-                    _vendorContactBaseData.VENDKEY = ((IVendorBase)(IVendor)component).VendorKey;
+                    _vendorContactBaseData.VENDKEY = ((IVendorBase)component).VendorKey;
                     // Raise this property changed after we set the id columns back to this component.  
                     InternalOnPropertyChanged("VENDKEY", _vendorContactBaseData.VENDKEY);
 				}
@@ -590,7 +590,7 @@ namespace Welririx.Resources
 
 				bool fireEvent = false;
 				if (value == null && _vendorContactBaseData.VENDKEY != NullDefault.IntDefault ||
-                        value != null && _vendorContactBaseData.VENDKEY != ((IVendorBase)value).VendorKey)
+                        value != null && _vendorContactBaseData.VENDKEY != value.VendorKey)
 				{
 					_vendorContactBaseData.SetDirty("VENDKEY");
 					fireEvent = true;
@@ -601,15 +601,15 @@ namespace Welririx.Resources
 						VendorContactKey = NullDefault.IntDefault;
 					}
 				}
-                if (value == null || ((IVendorBase)value).VendorKey == 0)
+                if (value == null || value.VendorKey == 0)
 				{
                     this.RemoveChild("Welririx.Resources.Vendor", "Vendor");
 					_vendorContactBaseData.VENDKEY = 1;
 				}
 				else
 				{
-                    this.SetChild("Welririx.Resources.Vendor", "Vendor", (IComponent)value);
-                    _vendorContactBaseData.VENDKEY = ((IVendorBase)value).VendorKey;
+                    this.SetChild("Welririx.Resources.Vendor", "Vendor", value);
+                    _vendorContactBaseData.VENDKEY = value.VendorKey;
 				}
 				_vendorContactBaseData.SetNotNull("VENDKEY");
 				if (fireEvent)
@@ -692,10 +692,10 @@ namespace Welririx.Resources
 			result = base.CheckAllRequired();
 			if (Contact != null)
 			{
-				childResult = ((IComponent) Contact).CheckRequiredIDs();
+				childResult = Contact.CheckRequiredIDs();
 			}
 
-			if (((IComponent) Contact).IsNullRec || IsNull("CNTCTKEY") || childResult.IsSuccess == false)
+			if (Contact.IsNullRec || IsNull("CNTCTKEY") || childResult.IsSuccess == false)
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(1349000, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", "Contact", "VendorContact")));
@@ -703,10 +703,10 @@ namespace Welririx.Resources
 
 			if (Vendor != null)
 			{
-				childResult = ((IComponent) Vendor).CheckRequiredIDs();
+				childResult = Vendor.CheckRequiredIDs();
 			}
 
-			if (((IComponent) Vendor).IsNullRec || IsNull("VENDKEY") || childResult.IsSuccess == false)
+			if (Vendor.IsNullRec || IsNull("VENDKEY") || childResult.IsSuccess == false)
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(1349003, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", "Vendor", "VendorContact")));
@@ -729,14 +729,14 @@ namespace Welririx.Resources
 
 			if (Contact != null)
 			{
-				childResult = ((IComponent) Contact).CheckInDatabase();
+				childResult = Contact.CheckInDatabase();
 				if (childResult.IsSuccess == false)
 				{
 						result = result.Add(new Result(1349001, ResultSeverity.Severe,
 						LoadLocalString("Component_ErrorInvalidRecord", "Contact")));
 					result = result.Add(childResult);
 				}
-				else if (IsDirty("CNTCTKEY") && ((IComponent) Contact).IsEffective == false && ((IReadOnlyComponent) Contact).IsLoaded)
+				else if (IsDirty("CNTCTKEY") && Contact.IsEffective == false && Contact.IsLoaded)
 				{
 						result = result.Add(new Result(2029, ResultSeverity.Severe,
 						LoadLocalString("Component_ErrorNotEffective", "Contact")));
@@ -749,14 +749,14 @@ namespace Welririx.Resources
 
 			if (Vendor != null)
 			{
-				childResult = ((IComponent) Vendor).CheckInDatabase();
+				childResult = Vendor.CheckInDatabase();
 				if (childResult.IsSuccess == false)
 				{
 						result = result.Add(new Result(1349004, ResultSeverity.Severe,
 						LoadLocalString("Component_ErrorInvalidRecord", "Vendor")));
 					result = result.Add(childResult);
 				}
-				else if (IsDirty("VENDKEY") && ((IComponent) Vendor).IsEffective == false && ((IReadOnlyComponent) Vendor).IsLoaded)
+				else if (IsDirty("VENDKEY") && Vendor.IsEffective == false && Vendor.IsLoaded)
 				{
 						result = result.Add(new Result(2029, ResultSeverity.Severe,
 						LoadLocalString("Component_ErrorNotEffective", "Vendor")));

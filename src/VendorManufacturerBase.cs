@@ -46,10 +46,10 @@ namespace Welririx.Resources {
                 }
                 r = this.GetChild("Welririx.Resources.Manufacturer", "Manufacturer", ref component, true);
                 if ((r[0].Code == 30)) {
-                    ((IManufacturerBase)(((IManufacturer)(component)))).ManufacturerKey = this._vendorManufacturerBaseData.MFGKEY;
+                    ((IManufacturerBase)(component)).ManufacturerKey = this._vendorManufacturerBaseData.MFGKEY;
                 }
                 else if ((null != component)) {
-                    this._vendorManufacturerBaseData.MFGKEY = ((IManufacturerBase)(((IManufacturer)(component)))).ManufacturerKey;
+                    this._vendorManufacturerBaseData.MFGKEY = ((IManufacturerBase)(component)).ManufacturerKey;
                     this.InternalOnPropertyChanged("MFGKEY", this._vendorManufacturerBaseData.MFGKEY);
                 }
                 return ((IManufacturer)(component));
@@ -62,7 +62,7 @@ namespace Welririx.Resources {
                 if ((((null == value) 
                             && (this._vendorManufacturerBaseData.MFGKEY != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((null != value) 
-                            && (this._vendorManufacturerBaseData.MFGKEY != ((IManufacturerBase)(value)).ManufacturerKey)))) {
+                            && (this._vendorManufacturerBaseData.MFGKEY != value.ManufacturerKey)))) {
                     this._vendorManufacturerBaseData.SetDirty("MFGKEY");
                     isDirty = true;
                     this.IsValid = false;
@@ -71,13 +71,13 @@ namespace Welririx.Resources {
                     }
                 }
                 if (((null == value) 
-                            || (((IManufacturerBase)(value)).ManufacturerKey == 0))) {
+                            || (value.ManufacturerKey == 0))) {
                     this.RemoveChild("Welririx.Resources.Manufacturer", "Manufacturer");
                     this._vendorManufacturerBaseData.MFGKEY = 1;
                 }
                 else {
                     this.SetChild("Welririx.Resources.Manufacturer", "Manufacturer", value);
-                    this._vendorManufacturerBaseData.MFGKEY = ((IManufacturerBase)(value)).ManufacturerKey;
+                    this._vendorManufacturerBaseData.MFGKEY = value.ManufacturerKey;
                 }
                 this._vendorManufacturerBaseData.SetNotNull("MFGKEY");
                 if (isDirty) {
@@ -130,10 +130,10 @@ namespace Welririx.Resources {
                 }
                 r = this.GetChild("Welririx.Resources.Vendor", "Vendor", ref component, true);
                 if ((r[0].Code == 30)) {
-                    ((IVendorBase)(((IVendor)(component)))).VendorKey = this._vendorManufacturerBaseData.VENDKEY;
+                    ((IVendorBase)(component)).VendorKey = this._vendorManufacturerBaseData.VENDKEY;
                 }
                 else if ((null != component)) {
-                    this._vendorManufacturerBaseData.VENDKEY = ((IVendorBase)(((IVendor)(component)))).VendorKey;
+                    this._vendorManufacturerBaseData.VENDKEY = ((IVendorBase)(component)).VendorKey;
                     this.InternalOnPropertyChanged("VENDKEY", this._vendorManufacturerBaseData.VENDKEY);
                 }
                 return ((IVendor)(component));
@@ -146,7 +146,7 @@ namespace Welririx.Resources {
                 if ((((null == value) 
                             && (this._vendorManufacturerBaseData.VENDKEY != Welririx.Core.Business.NullDefault.IntDefault)) 
                             || ((null != value) 
-                            && (this._vendorManufacturerBaseData.VENDKEY != ((IVendorBase)(value)).VendorKey)))) {
+                            && (this._vendorManufacturerBaseData.VENDKEY != value.VendorKey)))) {
                     this._vendorManufacturerBaseData.SetDirty("VENDKEY");
                     isDirty = true;
                     this.IsValid = false;
@@ -155,13 +155,13 @@ namespace Welririx.Resources {
                     }
                 }
                 if (((null == value) 
-                            || (((IVendorBase)(value)).VendorKey == 0))) {
+                            || (value.VendorKey == 0))) {
                     this.RemoveChild("Welririx.Resources.Vendor", "Vendor");
                     this._vendorManufacturerBaseData.VENDKEY = 1;
                 }
                 else {
                     this.SetChild("Welririx.Resources.Vendor", "Vendor", value);
-                    this._vendorManufacturerBaseData.VENDKEY = ((IVendorBase)(value)).VendorKey;
+                    this._vendorManufacturerBaseData.VENDKEY = value.VendorKey;
                 }
                 this._vendorManufacturerBaseData.SetNotNull("VENDKEY");
                 if (isDirty) {
@@ -194,13 +194,13 @@ namespace Welririx.Resources {
                         || (this.IsNull("MFGKEY") || !rChild.IsSuccess)) 
                         || (this.ComponentStatus == Welririx.Core.Data.ComponentProcessStatus.Transient))) {
                 r = r.Add(rChild);
-                r = r.Add(new Welririx.Core.Result(((long)(1350000)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {
+                r = r.Add(new Welririx.Core.Result(1350000, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {
                             "Manufacturer",
                             "VendorManufacturer"})));
             }
             if ((this.IsNull("VENDMFGKEY") 
                         && (this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Visiting))) {
-                r = r.Add(new Welririx.Core.Result(((long)(1350004)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {
+                r = r.Add(new Welririx.Core.Result(1350004, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {
                             "VendMfgKey",
                             "VendorManufacturer"})));
             }
@@ -211,7 +211,7 @@ namespace Welririx.Resources {
                         || (this.IsNull("VENDKEY") || !rChild.IsSuccess)) 
                         || (this.ComponentStatus == Welririx.Core.Data.ComponentProcessStatus.Transient))) {
                 r = r.Add(rChild);
-                r = r.Add(new Welririx.Core.Result(((long)(1350002)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {
+                r = r.Add(new Welririx.Core.Result(1350002, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {
                             "Vendor",
                             "VendorManufacturer"})));
             }
@@ -225,15 +225,15 @@ namespace Welririx.Resources {
             if ((null != this.Manufacturer)) {
                 rChild = this.Manufacturer.CheckInDatabase();
                 if ((false == rChild.IsSuccess)) {
-                    r = r.Add(new Welririx.Core.Result(((long)(1350001)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] {
+                    r = r.Add(new Welririx.Core.Result(1350001, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] {
                                     "Manufacturer"})));
                     r = r.Add(rChild);
                 }
                 else  {
                     if ((this.IsDirty("MFGKEY") 
                                 && (this.Manufacturer.IsEffective == false))) {
-                        if (((Welririx.Core.Business.IReadOnlyComponent)(this.Manufacturer)).IsLoaded) {
-                            r = r.Add(new Welririx.Core.Result(((long)(2029)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {
+                        if (this.Manufacturer.IsLoaded) {
+                            r = r.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                             "Manufacturer"})));
                         }
                     }
@@ -245,15 +245,15 @@ namespace Welririx.Resources {
             if ((null != this.Vendor)) {
                 rChild = this.Vendor.CheckInDatabase();
                 if ((false == rChild.IsSuccess)) {
-                    r = r.Add(new Welririx.Core.Result(((long)(1350003)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] {
+                    r = r.Add(new Welririx.Core.Result(1350003, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[] {
                                     "Vendor"})));
                     r = r.Add(rChild);
                 }
                 else  {
                     if ((this.IsDirty("VENDKEY") 
                                 && (this.Vendor.IsEffective == false))) {
-                        if (((Welririx.Core.Business.IReadOnlyComponent)(this.Vendor)).IsLoaded) {
-                            r = r.Add(new Welririx.Core.Result(((long)(2029)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {
+                        if (this.Vendor.IsLoaded) {
+                            r = r.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                             "Vendor"})));
                         }
                     }
@@ -362,9 +362,9 @@ namespace Welririx.Resources {
                         oColumn1.CommonID = "AddedBy";
                         oColumn1.DataType = "V";
                         oColumn1.ParentObject = oTable;
-                        oColumn1.Length = ((short)(30));
-                        oColumn1.UseSearchOrder = ((short)(0));
-                        oColumn1.ShowSearchOrder = ((short)(0));
+                        oColumn1.Length = 30;
+                        oColumn1.UseSearchOrder = 0;
+                        oColumn1.ShowSearchOrder = 0;
                         oColumn1.DefaultValue = "";
                         oColumn1.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDBY", oColumn1);
@@ -374,9 +374,9 @@ namespace Welririx.Resources {
                         oColumn2.CommonID = "AddedDateTime";
                         oColumn2.DataType = "T";
                         oColumn2.ParentObject = oTable;
-                        oColumn2.Length = ((short)(0));
-                        oColumn2.UseSearchOrder = ((short)(0));
-                        oColumn2.ShowSearchOrder = ((short)(0));
+                        oColumn2.Length = 0;
+                        oColumn2.UseSearchOrder = 0;
+                        oColumn2.ShowSearchOrder = 0;
                         oColumn2.DefaultValue = "GETDATE()";
                         oColumn2.HasCheckConstraint = false;
                         oTable.Columns.Add("ADDDTTM", oColumn2);
@@ -386,9 +386,9 @@ namespace Welririx.Resources {
                         oColumn3.CommonID = "LastModifiedBy";
                         oColumn3.DataType = "V";
                         oColumn3.ParentObject = oTable;
-                        oColumn3.Length = ((short)(30));
-                        oColumn3.UseSearchOrder = ((short)(0));
-                        oColumn3.ShowSearchOrder = ((short)(0));
+                        oColumn3.Length = 30;
+                        oColumn3.UseSearchOrder = 0;
+                        oColumn3.ShowSearchOrder = 0;
                         oColumn3.DefaultValue = "";
                         oColumn3.HasCheckConstraint = false;
                         oTable.Columns.Add("MODBY", oColumn3);
@@ -398,9 +398,9 @@ namespace Welririx.Resources {
                         oColumn4.CommonID = "LastModifiedDateTime";
                         oColumn4.DataType = "T";
                         oColumn4.ParentObject = oTable;
-                        oColumn4.Length = ((short)(0));
-                        oColumn4.UseSearchOrder = ((short)(0));
-                        oColumn4.ShowSearchOrder = ((short)(0));
+                        oColumn4.Length = 0;
+                        oColumn4.UseSearchOrder = 0;
+                        oColumn4.ShowSearchOrder = 0;
                         oColumn4.DefaultValue = "";
                         oColumn4.HasCheckConstraint = false;
                         oTable.Columns.Add("MODDTTM", oColumn4);
@@ -410,9 +410,9 @@ namespace Welririx.Resources {
                         oColumn5.CommonID = "Manufacturer";
                         oColumn5.DataType = "I";
                         oColumn5.ParentObject = oTable;
-                        oColumn5.Length = ((short)(0));
-                        oColumn5.UseSearchOrder = ((short)(0));
-                        oColumn5.ShowSearchOrder = ((short)(0));
+                        oColumn5.Length = 0;
+                        oColumn5.UseSearchOrder = 0;
+                        oColumn5.ShowSearchOrder = 0;
                         oColumn5.DefaultValue = "1";
                         oColumn5.HasCheckConstraint = false;
                         oColumn5.FKey = "Resources.MFG";
@@ -427,9 +427,9 @@ namespace Welririx.Resources {
                         oColumn6.CommonID = "VendMfgKey";
                         oColumn6.DataType = "I";
                         oColumn6.ParentObject = oTable;
-                        oColumn6.Length = ((short)(0));
-                        oColumn6.UseSearchOrder = ((short)(0));
-                        oColumn6.ShowSearchOrder = ((short)(0));
+                        oColumn6.Length = 0;
+                        oColumn6.UseSearchOrder = 0;
+                        oColumn6.ShowSearchOrder = 0;
                         oColumn6.DefaultValue = "";
                         oColumn6.HasCheckConstraint = false;
                         oColumn6.Key = "PRIMARY";
@@ -442,9 +442,9 @@ namespace Welririx.Resources {
                         oColumn7.CommonID = "Vendor";
                         oColumn7.DataType = "I";
                         oColumn7.ParentObject = oTable;
-                        oColumn7.Length = ((short)(0));
-                        oColumn7.UseSearchOrder = ((short)(0));
-                        oColumn7.ShowSearchOrder = ((short)(0));
+                        oColumn7.Length = 0;
+                        oColumn7.UseSearchOrder = 0;
+                        oColumn7.ShowSearchOrder = 0;
                         oColumn7.DefaultValue = "1";
                         oColumn7.HasCheckConstraint = false;
                         oColumn7.FKey = "Resources.VEND";
@@ -502,7 +502,7 @@ namespace Welririx.Resources {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -530,7 +530,7 @@ namespace Welririx.Resources {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -562,7 +562,7 @@ namespace Welririx.Resources {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -590,7 +590,7 @@ namespace Welririx.Resources {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -618,7 +618,7 @@ namespace Welririx.Resources {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -650,7 +650,7 @@ namespace Welririx.Resources {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -676,7 +676,7 @@ namespace Welririx.Resources {
                         }
                     }
                     else {
-                        r = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
