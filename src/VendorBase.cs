@@ -575,7 +575,6 @@ namespace Welririx.Resources{
         protected override Result CheckAllRequired()
         {
             Result rslt = Result.Success;
-            Result batchResult = Result.Success;
             rslt = base.CheckAllRequired();
             if (IsNull("CODE"))
             {

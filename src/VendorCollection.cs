@@ -143,8 +143,7 @@ namespace Welririx.Resources
 		{
             object retVal = null;
 
-			string workingName = name.ToUpper();
-			switch (workingName)
+			switch (name.ToUpper())
 			{
             case "VENDKEY":
                 retVal = _vendorBaseData.VENDKEY;
@@ -187,9 +186,7 @@ namespace Welririx.Resources
 		public override Result SetDataValue(string name, object value)
 		{
 			Result retVal = Result.Success;
-			string workingName = name.ToUpper();
-
-			switch (workingName)
+			switch (name.ToUpper())
 			{
             case "VENDKEY":
                 if (value is int)

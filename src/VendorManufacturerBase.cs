@@ -477,8 +477,7 @@ namespace Welririx.Resources {
         
         public override Welririx.Core.Result SetDataValue(string name, object value) {
             Welririx.Core.Result r = Welririx.Core.Result.Success;
-            string uName = name.ToUpper();
-            switch (uName)
+            switch (name.ToUpper())
             {
                 case "ADDBY":
                     // Load if appropriate.
