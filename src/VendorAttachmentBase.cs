@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Attachments;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 
 namespace Welririx.Resources
 {

@@ -1,9 +1,7 @@
 #region using statements.
 
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using System.Xml.XPath;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
